@@ -1,0 +1,7 @@
+namespace OBVIVIK.Commands
+{
+	public class CommandResponse
+	{
+		public int ReceiptNumber { get; set; }
+	}
+}

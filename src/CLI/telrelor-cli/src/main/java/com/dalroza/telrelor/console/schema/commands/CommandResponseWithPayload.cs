@@ -1,0 +1,7 @@
+namespace OBVIVIK.Commands
+{
+	public class CommandResponseWithPayload<T> : CommandResponse
+	{
+		public T Payload { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace OBVIVIK.Commands
+{
+	public class DisconnectCommand : Command
+	{
+		public string DeviceID { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+using OBVIVIK.DeviceCommunication.Connection;
+
+namespace OBVIVIK.Commands
+{
+	public class GetProtocolsCommand : Command
+	{
+		public string DeviceID { get; set; }
+		public int ConnectionType { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace OBVIVIK.Commands
+{
+	public class PinCommand : Command
+	{
+		public string Pin { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+using OBVIVIK.DeviceCommunication.Discovery;
+
+namespace OBVIVIK.Commands
+{
+	public class ScanCommand : Command
+	{
+		public int ConnectionType { get; set; }
+	}
+}

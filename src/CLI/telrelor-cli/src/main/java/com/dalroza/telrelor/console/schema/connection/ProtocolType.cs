@@ -1,0 +1,24 @@
+namespace OBVIVIK.DeviceCommunication.Connection
+{
+	public static class ConnectionProtocol
+	{
+		public const int UNKNOWN = 0;
+		
+		public const int DIVECAN = 1;
+		
+		public const int AOBT = 2;
+		
+		public static string Stringify(int connectionType)
+		{
+			switch (connectionType)
+			{
+				case DIVECAN:
+					return "DiveCAN";
+				case AOBT:
+					return "Always-On";
+				default:
+					return "Unknown protocol";
+			}
+		}
+	}
+}

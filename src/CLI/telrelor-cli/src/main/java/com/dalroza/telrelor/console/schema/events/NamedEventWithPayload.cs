@@ -1,0 +1,7 @@
+namespace OBVIVIK.NamedEvent
+{
+	public class NamedEventWithPayload<T> : NamedEvent
+	{
+		public T Payload { get; set; }
+	}
+}

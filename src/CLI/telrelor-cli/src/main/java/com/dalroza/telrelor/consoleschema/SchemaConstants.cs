@@ -1,0 +1,7 @@
+namespace OBVIVIK
+{
+	public class SchemaConstants
+	{
+		public const int TELRELOR_API_VERSION = 2;
+	}
+}

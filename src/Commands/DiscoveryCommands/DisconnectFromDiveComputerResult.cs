@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+
+namespace TELRELOR.DeviceCommunication.Discovery
+{
+	public class DisconnectFromDiveComputerResult
+	{
+		public bool Success { get; set; }
+		
+		public int ErrorCode { get; set; }
+		
+		public string ErrorMessage { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace TELRELOR.DeviceCommunication.Discovery
+{
+	public class ScanFinishedEventArgs
+	{
+		public ScanFinishedEventArgs() {
+		
+		}
+	}
+}
