@@ -8,9 +8,9 @@ namespace OBVIVIK.DeviceCommunication.Connection
 		
 		public const int AOBT = 2;
 		
-		public static string Stringify(int connectionType)
+		public static string Stringify(int connectionProtocol)
 		{
-			switch (connectionType)
+			switch (connectionProtocol)
 			{
 				case DIVECAN:
 					return "DiveCAN";
