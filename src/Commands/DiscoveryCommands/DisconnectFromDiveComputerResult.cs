@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace TELRELOR.DeviceCommunication.Discovery
 {
 	public class DisconnectFromDiveComputerResult

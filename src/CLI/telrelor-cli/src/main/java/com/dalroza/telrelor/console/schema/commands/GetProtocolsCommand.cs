@@ -1,5 +1,3 @@
-using OBVIVIK.DeviceCommunication.Connection;
-
 namespace OBVIVIK.Commands
 {
 	public class GetProtocolsCommand : Command

@@ -1,5 +1,3 @@
-using OBVIVIK.DeviceCommunication.Discovery;
-
 namespace OBVIVIK.Commands
 {
 	public class ScanCommand : Command

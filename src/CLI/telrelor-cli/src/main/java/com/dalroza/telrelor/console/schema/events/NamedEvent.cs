@@ -1,5 +1,3 @@
-using OBVIVIK;
-
 namespace OBVIVIK.NamedEvent
 {
 	public class NamedEvent
